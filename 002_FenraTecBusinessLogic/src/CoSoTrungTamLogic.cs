@@ -1,0 +1,95 @@
+using FenraTec.DataAccess;
+using FenraTec.BusinessLogic.Filter;
+using FenraTec.BusinessLogic.Model;
+using System.Data.Linq;
+using System.Linq;
+using System;
+using System.Collections.Generic;
+
+namespace FenraTec.BusinessLogic
+{
+    /// <summary>
+    /// Static helpers for campus records, all going through the shared GlobalSettings.Database
+    /// context.
+    /// </summary>
+    public static class CoSoTrungTamLogic
+    {
+        public static object SelectAll()
+        {
+            // Loads the whole table into memory. The object return type means callers must cast to
+            // List<COSOTRUNGTAM>.
+            List<COSOTRUNGTAM> lst = GlobalSettings.Database.COSOTRUNGTAMs.Select(p => p).ToList();
+            return lst;
+        }
+
+        public static COSOTRUNGTAM Select(int _CoSoId)
+        {
+            // Returns null when no campus has this id.
+            COSOTRUNGTAM temp = GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _CoSoId).FirstOrDefault();
+            return temp;
+        }
+
+        public static void Insert(COSOTRUNGTAM kh)
+        {
+            GlobalSettings.Database.COSOTRUNGTAMs.InsertOnSubmit(kh);
+            // The code is "CS" followed by the id padded to five digits, so id 7 gives CS00007.
+            kh.MaCoSo = string.Format("{0}{1:D5}", "CS", kh.CoSoId);
+            GlobalSettings.Database.SubmitChanges();
+        }
+
+        public static void Update(COSOTRUNGTAM kh)
+        {
+            // If the id is missing, temp is null and the assignments below throw. Only these five
+            // fields are copied.
+            COSOTRUNGTAM temp= Select(kh.CoSoId);
+            temp.TenCoSo = kh.TenCoSo;
+            temp.DiaChi = kh.DiaChi;
+            temp.Sdt = kh.Sdt;
+            temp.Email = kh.Email;
+            temp.LogoCoSo = kh.LogoCoSo;
+            GlobalSettings.Database.SubmitChanges();
+        }
+
+        public static void Delete(int _cosoId)
+        {
+            // Single throws when no row, or more than one row, matches the id.
+            COSOTRUNGTAM ct = GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _cosoId).Single();
+            GlobalSettings.Database.COSOTRUNGTAMs.DeleteOnSubmit(ct);
+            GlobalSettings.Database.SubmitChanges();
+        }
+
+        //Hàm tự sinh ra mã cơ sở trung tâm có dạng CSxx
+        public static string AutoGenerateId()
+        {
+            //Tạo 1 biến có giá trị là CS vì sau này mã cơ sở đúng theo format phải là CS--
+            string initSymbol = "CS";
+
+            //Tạo 1 biến để lấy ra tất cả phần tử mã cơ sở trong bảng cơ sở trung tâm
+            var allMaCoSo = GlobalSettings.Database.COSOTRUNGTAMs.Select(p => p.MaCoSo);
+
+            //Tạo 1 biến để kiểm tra trong bảng mã cơ sở đã tồn tại giá trị nào lớn nhất chưa
+            int currentCount = -1;
+
+            //   Kiểm tra mã cơ sở có dạng CS00 nếu chưa có thì = -1
+            foreach (string maCoSo in allMaCoSo)
+            {
+                //Tạo 1 biến để lưu trữ giá trị của mã cơ sở từ phần tử thứ 2 đến ele thứ 3 
+                int tempNumber = int.Parse(maCoSo.Substring(2, 2));
+                //Kiểm tra nếu mã cơ sở trả về này có giá trị cao hơn biên currentcount đang kiểm tra
+                //-> Gán currentcout theo giá trị vừa trả về
+
+                if (tempNumber > currentCount)
+                    currentCount = tempNumber;
+
+            }
+
+            //Tiến hành gắn vào biến autoId mã cơ sở tự sinh mới và +1 vào giá trị bên phải
+            string autoId = string.Format("{0}{1:D2}", initSymbol, currentCount + 1);
+
+            // The result is "CS" plus the highest number read from characters 2 and 3 of existing
+            // codes, plus one, padded to two digits: existing CS04 gives CS05, and an empty table
+            // gives CS00.
+            return autoId;
+        }
+    }
+}
