@@ -32,6 +32,7 @@ namespace FenraTec.BusinessLogic
         public static void Insert(COSOTRUNGTAM kh)
         {
             GlobalSettings.Database.COSOTRUNGTAMs.InsertOnSubmit(kh);
+            GlobalSettings.Database.SubmitChanges();
             // The code is "CS" followed by the id padded to five digits, so id 7 gives CS00007.
             kh.MaCoSo = string.Format("{0}{1:D5}", "CS", kh.CoSoId);
             GlobalSettings.Database.SubmitChanges();

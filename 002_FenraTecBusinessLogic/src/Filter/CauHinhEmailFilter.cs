@@ -1,0 +1,7 @@
+namespace FenraTec.BusinessLogic.Filter
+{
+    public class CauHinhEmailFilter
+    {
+        public int? CoSoId { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace FenraTec.BusinessLogic.Filter
+{
+    public class PhongHocFilter
+    {
+        public int? IsRemove { get; set; }
+        public int? CoSoId { get; set; }
+    }
+}
