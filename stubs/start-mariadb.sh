@@ -3,8 +3,6 @@
 # mariadb-server when it is missing, waits until it answers, and creates the user that the
 # connection strings name. Running it twice does no harm.
 set -e
-user=${FENRATEC_DB_USER:-fenratec}
-password=${FENRATEC_DB_PASSWORD:-fenratec}
 if ! command -v mariadbd >/dev/null; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y mariadb-server
@@ -13,11 +11,11 @@ if ! mariadb-admin ping --silent >/dev/null 2>&1; then
   mkdir -p /run/mysqld
   chown mysql:mysql /run/mysqld
   [ -d /var/lib/mysql/mysql ] || mariadb-install-db --user=mysql >/dev/null
-  (setsid mariadbd-safe --user=mysql >/dev/null 2>&1 &)
+  (setsid mariadbd --user=mysql >/tmp/mariadb.log 2>&1 &)
   for i in $(seq 60); do
     mariadb-admin ping --silent >/dev/null 2>&1 && break
     sleep 1
   done
 fi
-mariadb -e "CREATE USER IF NOT EXISTS '$user'@'127.0.0.1' IDENTIFIED BY '$password';
-  GRANT ALL ON *.* TO '$user'@'127.0.0.1';"
+mariadb -e "CREATE USER IF NOT EXISTS 'fenratec'@'127.0.0.1' IDENTIFIED BY 'fenratec';
+  GRANT ALL ON *.* TO 'fenratec'@'127.0.0.1';"

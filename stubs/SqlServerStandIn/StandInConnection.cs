@@ -3,7 +3,6 @@
 // MySqlConnector. The connection string is MySqlConnector's.
 using System.Data;
 using System.Data.Common;
-
 using MySqlConnector;
 
 namespace SqlServerStandIn
