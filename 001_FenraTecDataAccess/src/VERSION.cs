@@ -174,10 +174,9 @@ namespace FenraTec.DataAccess
 		}
 		
 		/// <summary>
-		/// The column holds at most one byte, so longer values do not fit. Like AppResults, it is
-		/// left out of update checks.
+		/// Like AppResults, it is left out of update checks.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SqlResults", DbType="VarBinary(1)", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SqlResults", DbType="VarBinary(MAX)", UpdateCheck=UpdateCheck.Never)]
 		public System.Data.Linq.Binary SqlResults
 		{
 			get

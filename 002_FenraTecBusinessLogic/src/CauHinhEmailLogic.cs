@@ -46,6 +46,7 @@ namespace FenraTec.BusinessLogic {
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             } catch (Exception) {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -66,6 +67,7 @@ namespace FenraTec.BusinessLogic {
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             } catch (Exception) {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -77,6 +79,7 @@ namespace FenraTec.BusinessLogic {
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             } catch (Exception) {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }

@@ -74,8 +74,8 @@ namespace FenraTec.BusinessLogic
             //   Kiểm tra mã cơ sở có dạng CS00 nếu chưa có thì = -1
             foreach (string maCoSo in allMaCoSo)
             {
-                //Tạo 1 biến để lưu trữ giá trị của mã cơ sở từ phần tử thứ 2 đến ele thứ 3 
-                int tempNumber = int.Parse(maCoSo.Substring(2, 2));
+                //Tạo 1 biến để lưu trữ giá trị của mã cơ sở từ phần tử thứ 2 trở đi
+                int tempNumber = int.Parse(maCoSo.Substring(2));
                 //Kiểm tra nếu mã cơ sở trả về này có giá trị cao hơn biên currentcount đang kiểm tra
                 //-> Gán currentcout theo giá trị vừa trả về
 
@@ -87,9 +87,9 @@ namespace FenraTec.BusinessLogic
             //Tiến hành gắn vào biến autoId mã cơ sở tự sinh mới và +1 vào giá trị bên phải
             string autoId = string.Format("{0}{1:D2}", initSymbol, currentCount + 1);
 
-            // The result is "CS" plus the highest number read from characters 2 and 3 of existing
-            // codes, plus one, padded to two digits: existing CS04 gives CS05, and an empty table
-            // gives CS00.
+            // The result is "CS" plus the highest number read after "CS" in existing codes, plus
+            // one, padded to at least two digits: existing CS04 or CS00004 gives CS05, and an
+            // empty table gives CS00.
             return autoId;
         }
     }

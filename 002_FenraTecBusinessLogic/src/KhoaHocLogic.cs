@@ -131,6 +131,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -163,6 +164,7 @@ namespace FenraTec.BusinessLogic
             catch (Exception)
             {
 
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -200,6 +202,7 @@ namespace FenraTec.BusinessLogic
             catch (Exception)
             {
 
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }

@@ -63,6 +63,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception ex)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -83,6 +84,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception ex)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -98,6 +100,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception ex)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Data.Linq;
 using FenraTec.DataAccess;
 using GARSALIX_Common.Logging;
 using System.Transactions;
@@ -54,19 +55,22 @@ namespace FenraTec.BusinessLogic
             }
         }
 
-        public static void Update(QUYDINH qd)
+        public static bool Update(QUYDINH qd)
         {
             try
             {
                 // Only GiaTri is copied; a missing code leaves _qd null, and the resulting
-                // exception is only logged.
+                // exception is logged and false is returned.
                 QUYDINH _qd = QuyDinhLogic.Select(qd.MaQuyDinh);
                 _qd.GiaTri = qd.GiaTri;
                 GlobalSettings.Database.SubmitChanges();
+                return true;
             }
             catch (Exception ex)
             {
                 LogSystem.Error(ex);
+                GlobalSettings.DiscardChanges();
+                return false;
             }
         }
 
@@ -96,7 +100,9 @@ namespace FenraTec.BusinessLogic
             catch (Exception)
             {
                 // Any failure, including an unknown code or a null list, is reported only as
-                // false.
+                // false. The rows are read again, since the rolled-back rows still hold their new
+                // values in the shared context.
+                GlobalSettings.Database.Refresh(RefreshMode.OverwriteCurrentValues, GlobalSettings.Database.QUYDINHs);
                 return false;
             }
         }

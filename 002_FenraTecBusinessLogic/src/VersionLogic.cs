@@ -42,6 +42,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -65,6 +66,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }

@@ -154,6 +154,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -182,6 +183,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -219,6 +221,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -249,6 +252,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -267,6 +271,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }
@@ -285,6 +290,7 @@ namespace FenraTec.BusinessLogic
             }
             catch (Exception)
             {
+                GlobalSettings.DiscardChanges();
                 return false;
             }
         }

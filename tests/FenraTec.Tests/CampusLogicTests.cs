@@ -46,7 +46,7 @@ namespace FenraTec.Tests
         {
             Assert.Equal("CS00", CoSoTrungTamLogic.AutoGenerateId());
             CoSoTrungTamLogic.Insert(new COSOTRUNGTAM { TenCoSo = "Cơ sở 1" });
-            Assert.Equal("CS01", CoSoTrungTamLogic.AutoGenerateId());
+            Assert.Equal("CS02", CoSoTrungTamLogic.AutoGenerateId());
             Db.COSOTRUNGTAMs.InsertAllOnSubmit(new[] { new COSOTRUNGTAM { MaCoSo = "CS07" }, new COSOTRUNGTAM { MaCoSo = "CS04" } });
             Db.SubmitChanges();
             Assert.Equal("CS08", CoSoTrungTamLogic.AutoGenerateId());

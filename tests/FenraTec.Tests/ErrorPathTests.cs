@@ -35,6 +35,26 @@ namespace FenraTec.Tests
         }
 
         [Fact]
+        public void AFailedCourseSaveLeavesNothingPendingForTheNextSave()
+        {
+            COSOTRUNGTAM campus = AddCampus("Cơ sở Quận 1");
+            int id = 0;
+            Assert.False(KhoaHocLogic.Insert(new KHOAHOC { CoSoId = campus.CoSoId + 1 }, ref id));
+            Assert.True(KhoaHocLogic.Insert(new KHOAHOC { CoSoId = campus.CoSoId }, ref id));
+            var lopHoc = new LOPHOC { KhoaHocId = id, CoSoId = campus.CoSoId };
+            Db.LOPHOCs.InsertOnSubmit(lopHoc);
+            Db.SubmitChanges();
+            Db.XEPLICHHOCs.InsertOnSubmit(new XEPLICHHOC { LopHocId = lopHoc.LopHocId, ThoiGianHoc = DateTime.Today });
+            Db.SubmitChanges();
+
+            Assert.False(KhoaHocLogic.Delete(id));
+            Assert.True(KhoaHocLogic.Insert(new KHOAHOC { CoSoId = campus.CoSoId }, ref id));
+            Reopen();
+            Assert.Equal(2, Db.KHOAHOCs.Count());
+            Assert.Equal(1, Db.LOPHOCs.Count());
+        }
+
+        [Fact]
         public void RuleUpdateOfAnUnknownCodeOnlyLogsTheError()
         {
             TextWriter console = Console.Out;

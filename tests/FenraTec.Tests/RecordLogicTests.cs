@@ -1,3 +1,4 @@
+using System.Data.Linq;
 using System.Linq;
 using FenraTec.BusinessLogic;
 using FenraTec.DataAccess;
@@ -27,13 +28,14 @@ namespace FenraTec.Tests
         public void VersionRowIsInsertedReadUpdatedAndDeleted()
         {
             Assert.True(VersionLogic.Insert(new VERSION { AppVersion = "1.0.0", SqlVersion = "1" }));
-            Assert.True(VersionLogic.Update(new VERSION { AppVersion = "1.1.0", AppLink = "http://localhost/app", AppMD5Hash = "abc", SqlVersion = "2" }));
+            Assert.True(VersionLogic.Update(new VERSION { AppVersion = "1.1.0", AppLink = "http://localhost/app", AppMD5Hash = "abc", SqlVersion = "2", SqlResults = new Binary(new byte[] { 1, 2, 3 }) }));
             Reopen();
 
             VERSION row = VersionLogic.Select();
             Assert.Equal("1.1.0", row.AppVersion);
             Assert.Equal("http://localhost/app", row.AppLink);
             Assert.Equal("2", row.SqlVersion);
+            Assert.Equal(new byte[] { 1, 2, 3 }, row.SqlResults.ToArray());
             VersionLogic.Delete();
             Reopen();
             Assert.Null(VersionLogic.Select());
