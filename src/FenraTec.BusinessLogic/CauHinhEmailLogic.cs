@@ -32,17 +32,17 @@ namespace FenraTec.BusinessLogic {
             }
         }
 
-        public static bool Insert(CAUHINHEMAIL _monhoc, ref int _monHocId) {
+        public static bool Insert(CAUHINHEMAIL _cauhinhemail, ref int _cauhinhemailId) {
             try {
-                _monhoc.MatKhau = MD5EncryptAndDecrypt.Encrypt(_monhoc.MatKhau, true);
-                _monhoc.CreatedDate = DateTime.Now;
-                _monhoc.CreatedBy = GlobalSettings.UserCode;
-                _monhoc.CreatedLog = GlobalSettings.SessionMyIP;
-                _monhoc.IsRemove = 0;
-                GlobalSettings.Database.CAUHINHEMAILs.InsertOnSubmit(_monhoc);
+                _cauhinhemail.MatKhau = MD5EncryptAndDecrypt.Encrypt(_cauhinhemail.MatKhau, true);
+                _cauhinhemail.CreatedDate = DateTime.Now;
+                _cauhinhemail.CreatedBy = GlobalSettings.UserCode;
+                _cauhinhemail.CreatedLog = GlobalSettings.SessionMyIP;
+                _cauhinhemail.IsRemove = 0;
+                GlobalSettings.Database.CAUHINHEMAILs.InsertOnSubmit(_cauhinhemail);
                 GlobalSettings.Database.SubmitChanges();
-                _monHocId = _monhoc.CauHinhEmailId;
-                _monhoc.MaEmail = string.Format("{0}{1:D5}", "EM", _monHocId);
+                _cauhinhemailId = _cauhinhemail.CauHinhEmailId;
+                _cauhinhemail.MaEmail = string.Format("{0}{1:D5}", "EM", _cauhinhemailId);
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             } catch (Exception) {
@@ -74,8 +74,8 @@ namespace FenraTec.BusinessLogic {
 
         public static bool Delete(int _cauhinhemailId) {
             try {
-                CAUHINHEMAIL eM = SelectSingle(_cauhinhemailId);
-                GlobalSettings.Database.CAUHINHEMAILs.DeleteOnSubmit(eM);
+                CAUHINHEMAIL emailConfig = SelectSingle(_cauhinhemailId);
+                GlobalSettings.Database.CAUHINHEMAILs.DeleteOnSubmit(emailConfig);
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             } catch (Exception) {

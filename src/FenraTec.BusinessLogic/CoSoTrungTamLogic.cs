@@ -18,44 +18,42 @@ namespace FenraTec.BusinessLogic
         {
             // Loads the whole table into memory. The object return type means callers must cast to
             // List<COSOTRUNGTAM>.
-            List<COSOTRUNGTAM> lst = GlobalSettings.Database.COSOTRUNGTAMs.Select(p => p).ToList();
-            return lst;
+            return GlobalSettings.Database.COSOTRUNGTAMs.Select(p => p).ToList();
         }
 
         public static COSOTRUNGTAM Select(int _CoSoId)
         {
             // Returns null when no campus has this id.
-            COSOTRUNGTAM temp = GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _CoSoId).FirstOrDefault();
-            return temp;
+            return GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _CoSoId).FirstOrDefault();
         }
 
-        public static void Insert(COSOTRUNGTAM kh)
+        public static void Insert(COSOTRUNGTAM _coso)
         {
-            GlobalSettings.Database.COSOTRUNGTAMs.InsertOnSubmit(kh);
+            GlobalSettings.Database.COSOTRUNGTAMs.InsertOnSubmit(_coso);
             GlobalSettings.Database.SubmitChanges();
             // The code is "CS" followed by the id padded to five digits, so id 7 gives CS00007.
-            kh.MaCoSo = string.Format("{0}{1:D5}", "CS", kh.CoSoId);
+            _coso.MaCoSo = string.Format("{0}{1:D5}", "CS", _coso.CoSoId);
             GlobalSettings.Database.SubmitChanges();
         }
 
-        public static void Update(COSOTRUNGTAM kh)
+        public static void Update(COSOTRUNGTAM _coso)
         {
-            // If the id is missing, temp is null and the assignments below throw. Only these five
+            // If the id is missing, coSo is null and the assignments below throw. Only these five
             // fields are copied.
-            COSOTRUNGTAM temp= Select(kh.CoSoId);
-            temp.TenCoSo = kh.TenCoSo;
-            temp.DiaChi = kh.DiaChi;
-            temp.Sdt = kh.Sdt;
-            temp.Email = kh.Email;
-            temp.LogoCoSo = kh.LogoCoSo;
+            COSOTRUNGTAM coSo = Select(_coso.CoSoId);
+            coSo.TenCoSo = _coso.TenCoSo;
+            coSo.DiaChi = _coso.DiaChi;
+            coSo.Sdt = _coso.Sdt;
+            coSo.Email = _coso.Email;
+            coSo.LogoCoSo = _coso.LogoCoSo;
             GlobalSettings.Database.SubmitChanges();
         }
 
         public static void Delete(int _cosoId)
         {
             // Single throws when no row, or more than one row, matches the id.
-            COSOTRUNGTAM ct = GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _cosoId).Single();
-            GlobalSettings.Database.COSOTRUNGTAMs.DeleteOnSubmit(ct);
+            COSOTRUNGTAM coSo = GlobalSettings.Database.COSOTRUNGTAMs.Where(p => p.CoSoId == _cosoId).Single();
+            GlobalSettings.Database.COSOTRUNGTAMs.DeleteOnSubmit(coSo);
             GlobalSettings.Database.SubmitChanges();
         }
 

@@ -19,8 +19,7 @@ namespace FenraTec.BusinessLogic
             try
             {
                 // Null when the id is not found.
-                KHOAHOC query = GlobalSettings.Database.KHOAHOCs.Where(p => p.KhoaHocId == _khoahocId).FirstOrDefault();
-                return query;
+                return GlobalSettings.Database.KHOAHOCs.Where(p => p.KhoaHocId == _khoahocId).FirstOrDefault();
             }
             catch (Exception)
             {
@@ -92,8 +91,7 @@ namespace FenraTec.BusinessLogic
                     query = query.Where(p => p.CreatedDate >= _filter.CreatedDate_Tu && p.CreatedDate <= _filter.CreatedDate_Den).ToList();
                 }
 
-                List<KhoaHoc_PlusDTO> _khoahoc = query.ToList();
-                return _khoahoc;
+                return query.ToList();
             }
             catch (Exception)
             {
@@ -138,25 +136,25 @@ namespace FenraTec.BusinessLogic
         /// <summary>
         /// The parameter holds a course. Creation fields and codes are never changed here.
         /// </summary>
-        public static bool Update(KHOAHOC _hocVien)
+        public static bool Update(KHOAHOC _khoahoc)
         {
             try
             {
-                // A missing course makes hv null. The next line then throws, and false is
+                // A missing course makes khoaHoc null. The next line then throws, and false is
                 // returned.
-                KHOAHOC hv = SelectSingle(_hocVien.KhoaHocId);
+                KHOAHOC khoaHoc = SelectSingle(_khoahoc.KhoaHocId);
                 //Trường nào có thể biến đổi mới update
 
-                hv.TenKhoaHoc = _hocVien.TenKhoaHoc;
-                hv.HocPhi = _hocVien.HocPhi;
-                hv.SoTietHoc = _hocVien.SoTietHoc;
-                hv.IsLock = _hocVien.IsLock;
-                hv.IsRemove = _hocVien.IsRemove;
+                khoaHoc.TenKhoaHoc = _khoahoc.TenKhoaHoc;
+                khoaHoc.HocPhi = _khoahoc.HocPhi;
+                khoaHoc.SoTietHoc = _khoahoc.SoTietHoc;
+                khoaHoc.IsLock = _khoahoc.IsLock;
+                khoaHoc.IsRemove = _khoahoc.IsRemove;
 
                 //Cập nhật 1 số trường bên dưới từ phía backend 
-                hv.ModifiedDate = DateTime.Now;
-                hv.ModifiedBy = GlobalSettings.UserCode;
-                hv.ModifiedLog = GlobalSettings.SessionMyIP;
+                khoaHoc.ModifiedDate = DateTime.Now;
+                khoaHoc.ModifiedBy = GlobalSettings.UserCode;
+                khoaHoc.ModifiedLog = GlobalSettings.SessionMyIP;
 
                 GlobalSettings.Database.SubmitChanges();
                 return true;

@@ -18,16 +18,16 @@ namespace FenraTec.BusinessLogic
         public static void Delete(string _DataKey)
         {
             // Single throws if the key is missing or duplicated; the exception reaches the caller.
-            DataAccess.LICENSE lh = GlobalSettings.Database.LICENSEs.
+            DataAccess.LICENSE license = GlobalSettings.Database.LICENSEs.
                     Where(p => p.DataKey == _DataKey).Single();
-            GlobalSettings.Database.LICENSEs.DeleteOnSubmit(lh);
+            GlobalSettings.Database.LICENSEs.DeleteOnSubmit(license);
 
             GlobalSettings.Database.SubmitChanges();
         }
 
-        public static void Insert(DataAccess.LICENSE lh)
+        public static void Insert(DataAccess.LICENSE _license)
         {
-            GlobalSettings.Database.LICENSEs.InsertOnSubmit(lh);
+            GlobalSettings.Database.LICENSEs.InsertOnSubmit(_license);
 
             GlobalSettings.Database.SubmitChanges();
         }
@@ -35,11 +35,11 @@ namespace FenraTec.BusinessLogic
         /// <summary>
         /// Only LicenseKey is copied; DataKey is the lookup and stays as it is.
         /// </summary>
-        public static void Update(DataAccess.LICENSE _version)
+        public static void Update(DataAccess.LICENSE _license)
         {
-            DataAccess.LICENSE lh = GlobalSettings.Database.LICENSEs.
-                    Where(p => p.DataKey == _version.DataKey).Single();
-            lh.LicenseKey = _version.LicenseKey;
+            DataAccess.LICENSE license = GlobalSettings.Database.LICENSEs.
+                    Where(p => p.DataKey == _license.DataKey).Single();
+            license.LicenseKey = _license.LicenseKey;
 
             GlobalSettings.Database.SubmitChanges();
         }

@@ -17,10 +17,8 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                var query = GlobalSettings.Database.LOAIHOCVIENs.Where(p => p.LoaiHocVienId == _loaihocvienId);
                 // Null when no category matches the id.
-                LOAIHOCVIEN _loaiHV = query.FirstOrDefault();
-                return _loaiHV;
+                return GlobalSettings.Database.LOAIHOCVIENs.Where(p => p.LoaiHocVienId == _loaihocvienId).FirstOrDefault();
             }
             catch (Exception)
             {
@@ -32,9 +30,7 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                var query = GlobalSettings.Database.LOAIHOCVIENs.Select(p => p);
-                List<LOAIHOCVIEN> list = query.ToList();
-                return list;
+                return GlobalSettings.Database.LOAIHOCVIENs.Select(p => p).ToList();
             }
             catch (Exception)
             {

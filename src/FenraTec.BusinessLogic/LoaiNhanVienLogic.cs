@@ -21,10 +21,8 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                var query = GlobalSettings.Database.LOAINHANVIENs.Where(p => p.LoaiNhanVienId == _loainhanvienId);
                 // FirstOrDefault gives null when the id is absent.
-                LOAINHANVIEN _loaiNV = query.FirstOrDefault();
-                return _loaiNV;
+                return GlobalSettings.Database.LOAINHANVIENs.Where(p => p.LoaiNhanVienId == _loainhanvienId).FirstOrDefault();
             }
             catch (Exception)
             {
@@ -42,8 +40,7 @@ namespace FenraTec.BusinessLogic
             try
             {
                 // Loads every staff category. An empty table gives an empty list, not null.
-                List<LOAINHANVIEN> list = GlobalSettings.Database.LOAINHANVIENs.Select(p => p).ToList();
-                return list;
+                return GlobalSettings.Database.LOAINHANVIENs.Select(p => p).ToList();
             }
             catch (Exception)
             {

@@ -17,7 +17,7 @@ namespace FenraTec.BusinessLogic
                               .Where(p => p.PhongHocId == _phonghocId)
                               .Single();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -40,49 +40,49 @@ namespace FenraTec.BusinessLogic
                 }
                 return list;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
         }
 
-        public static bool Insert(PHONGHOC _monhoc, ref int _monHocId)
+        public static bool Insert(PHONGHOC _phonghoc, ref int _phonghocId)
         {
             try
             {
-                _monhoc.CreatedDate = DateTime.Now;
-                _monhoc.CreatedBy = GlobalSettings.UserCode;
-                _monhoc.CreatedLog = GlobalSettings.SessionMyIP;
-                _monhoc.IsRemove = 0;
-                GlobalSettings.Database.PHONGHOCs.InsertOnSubmit(_monhoc);
+                _phonghoc.CreatedDate = DateTime.Now;
+                _phonghoc.CreatedBy = GlobalSettings.UserCode;
+                _phonghoc.CreatedLog = GlobalSettings.SessionMyIP;
+                _phonghoc.IsRemove = 0;
+                GlobalSettings.Database.PHONGHOCs.InsertOnSubmit(_phonghoc);
                 GlobalSettings.Database.SubmitChanges();
-                _monHocId = _monhoc.PhongHocId;
-                _monhoc.MaPhongHoc = String.Format("{0}{1:D5}", "PH", _monHocId);
+                _phonghocId = _phonghoc.PhongHocId;
+                _phonghoc.MaPhongHoc = String.Format("{0}{1:D5}", "PH", _phonghocId);
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 GlobalSettings.DiscardChanges();
                 return false;
             }
         }
 
-        public static bool Update(PHONGHOC _hocVien,TAIKHOAN taiKhoan = null)
+        public static bool Update(PHONGHOC _phonghoc,TAIKHOAN taiKhoan = null)
         {
             try
             {
-                PHONGHOC hocVien = SelectSingle(_hocVien.PhongHocId);
-                hocVien.TenPhongHoc = _hocVien.TenPhongHoc;
-                hocVien.GhiChu = _hocVien.GhiChu;
-                hocVien.IsLock = _hocVien.IsLock;
-                hocVien.ModifiedDate = DateTime.Now;
-                hocVien.ModifiedBy = GlobalSettings.UserCode;
-                hocVien.ModifiedLog = GlobalSettings.SessionMyIP;
+                PHONGHOC phongHoc = SelectSingle(_phonghoc.PhongHocId);
+                phongHoc.TenPhongHoc = _phonghoc.TenPhongHoc;
+                phongHoc.GhiChu = _phonghoc.GhiChu;
+                phongHoc.IsLock = _phonghoc.IsLock;
+                phongHoc.ModifiedDate = DateTime.Now;
+                phongHoc.ModifiedBy = GlobalSettings.UserCode;
+                phongHoc.ModifiedLog = GlobalSettings.SessionMyIP;
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 GlobalSettings.DiscardChanges();
                 return false;
@@ -93,12 +93,12 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                PHONGHOC eM = SelectSingle(_phonghocId);
-                GlobalSettings.Database.PHONGHOCs.DeleteOnSubmit(eM);
+                PHONGHOC phongHoc = SelectSingle(_phonghocId);
+                GlobalSettings.Database.PHONGHOCs.DeleteOnSubmit(phongHoc);
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 GlobalSettings.DiscardChanges();
                 return false;

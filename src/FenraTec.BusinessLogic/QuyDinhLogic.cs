@@ -59,10 +59,10 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                // Only GiaTri is copied; a missing code leaves _qd null, and the resulting
+                // Only GiaTri is copied; a missing code leaves quyDinh null, and the resulting
                 // exception is logged and false is returned.
-                QUYDINH _qd = QuyDinhLogic.Select(qd.MaQuyDinh);
-                _qd.GiaTri = qd.GiaTri;
+                QUYDINH quyDinh = QuyDinhLogic.Select(qd.MaQuyDinh);
+                quyDinh.GiaTri = qd.GiaTri;
                 GlobalSettings.Database.SubmitChanges();
                 return true;
             }
@@ -84,11 +84,11 @@ namespace FenraTec.BusinessLogic
                 {
                     foreach (QUYDINH qd in lstQuyDinh)
                     {
-                        QUYDINH _qd = QuyDinhLogic.Select(qd.MaQuyDinh);
+                        QUYDINH quyDinh = QuyDinhLogic.Select(qd.MaQuyDinh);
                         // Unchanged values are skipped so no needless update is sent.
-                        if (_qd.GiaTri != qd.GiaTri)
+                        if (quyDinh.GiaTri != qd.GiaTri)
                         {
-                            _qd.GiaTri = qd.GiaTri;
+                            quyDinh.GiaTri = qd.GiaTri;
                             GlobalSettings.Database.SubmitChanges();
                         }
                     }

@@ -21,9 +21,9 @@ namespace FenraTec.BusinessLogic
         public static void Delete()
         {
             // Single throws when the table is empty or holds more than one row.
-            DataAccess.VERSION lh = GlobalSettings.Database.VERSIONs.
+            DataAccess.VERSION version = GlobalSettings.Database.VERSIONs.
                     Select(p => p).Single();
-            GlobalSettings.Database.VERSIONs.DeleteOnSubmit(lh);
+            GlobalSettings.Database.VERSIONs.DeleteOnSubmit(version);
 
             GlobalSettings.Database.SubmitChanges();
         }
@@ -53,13 +53,13 @@ namespace FenraTec.BusinessLogic
             {
                 // Any error, including zero or several rows, comes back as false rather than an
                 // exception.
-                DataAccess.VERSION lh = GlobalSettings.Database.VERSIONs.
+                DataAccess.VERSION version = GlobalSettings.Database.VERSIONs.
                         Select(p => p).Single();
-                lh.AppVersion = _version.AppVersion;
-                lh.AppLink = _version.AppLink;
-                lh.AppMD5Hash = _version.AppMD5Hash;
-                lh.SqlVersion = _version.SqlVersion;
-                lh.SqlResults = _version.SqlResults;
+                version.AppVersion = _version.AppVersion;
+                version.AppLink = _version.AppLink;
+                version.AppMD5Hash = _version.AppMD5Hash;
+                version.SqlVersion = _version.SqlVersion;
+                version.SqlResults = _version.SqlResults;
 
                 GlobalSettings.Database.SubmitChanges();
                 return true;

@@ -47,10 +47,9 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                Table<XEPLICHHOC> hv = GlobalSettings.Database.XEPLICHHOCs;
                 // The whole table is materialised first; the filters below then run in memory, not
                 // in SQL.
-                List<XepLichHoc_PlusDTO> n = hv.Select(p => new XepLichHoc_PlusDTO
+                List<XepLichHoc_PlusDTO> list = GlobalSettings.Database.XEPLICHHOCs.Select(p => new XepLichHoc_PlusDTO
                 {
                     XepLichHocId = p.XepLichHocId,
                     CoSoId = p.CoSoId,
@@ -82,17 +81,17 @@ namespace FenraTec.BusinessLogic
                 // be filtered to 0 here; only nonzero removal states narrow the list.
                 if (_filter.CoSoId != null && _filter.CoSoId != 0)
                 {
-                    n = n.Where(o => o.CoSoId == _filter.CoSoId).ToList();
+                    list = list.Where(o => o.CoSoId == _filter.CoSoId).ToList();
                 }
                 if (_filter.LopHocId != null && _filter.LopHocId != 0)
                 {
-                    n = n.Where(o => o.LopHocId == _filter.LopHocId).ToList();
+                    list = list.Where(o => o.LopHocId == _filter.LopHocId).ToList();
                 }
                 if (_filter.IsRemove != null && _filter.IsRemove != 0)
                 {
-                    n = n.Where(o => o.IsRemove == _filter.IsRemove).ToList();
+                    list = list.Where(o => o.IsRemove == _filter.IsRemove).ToList();
                 }
-                return n.ToList();
+                return list.ToList();
             }
             catch (Exception)
             {
@@ -119,12 +118,11 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                var result = GlobalSettings.Database.XEPLICHHOCs.Where(obj => obj.LopHocId == _filter.LopHocId && obj.IsLock == true).Select(p => new XepLichHoc_PlusDTO
+                return GlobalSettings.Database.XEPLICHHOCs.Where(obj => obj.LopHocId == _filter.LopHocId && obj.IsLock == true).Select(p => new XepLichHoc_PlusDTO
                 {
                     ThoiGianHoc = p.ThoiGianHoc,
                     ThoiGianHoc_Full = p.ThoiGianHoc_Full
                 }).ToList().GroupBy(o => o.ThoiGianHoc).Select(n => n.First()).ToList();
-                return result;
             }
             catch (Exception)
             {
@@ -167,14 +165,14 @@ namespace FenraTec.BusinessLogic
         {
             try
             {
-                foreach (XEPLICHHOC n in _lstxeplichhoc)
+                foreach (XEPLICHHOC item in _lstxeplichhoc)
                 {
-                    n.CreatedDate = DateTime.Now;
-                    n.CreatedBy = GlobalSettings.UserCode;
-                    n.CreatedLog = GlobalSettings.SessionMyIP;
-                    n.IsRemove = 0;
+                    item.CreatedDate = DateTime.Now;
+                    item.CreatedBy = GlobalSettings.UserCode;
+                    item.CreatedLog = GlobalSettings.SessionMyIP;
+                    item.IsRemove = 0;
 
-                    GlobalSettings.Database.XEPLICHHOCs.InsertOnSubmit(n);
+                    GlobalSettings.Database.XEPLICHHOCs.InsertOnSubmit(item);
                 }
                 // An empty list still submits and returns true.
                 GlobalSettings.Database.SubmitChanges();
@@ -192,28 +190,28 @@ namespace FenraTec.BusinessLogic
         /// Only the fields copied below change; CoSoId, KhoaHocId, LopHocId, PhongHocId and IsLock
         /// keep their stored values, and taiKhoan is not read.
         /// </summary>
-        public static bool Update(XEPLICHHOC _hocVien, TAIKHOAN taiKhoan = null)
+        public static bool Update(XEPLICHHOC _xeplichhoc, TAIKHOAN taiKhoan = null)
         {
             try
             {
                 // If the id is not found, SelectSingle returns null, the next assignment throws,
                 // and the method returns false.
-                var hocVien = SelectSingle(_hocVien.XepLichHocId);
-                hocVien.ThoiGianHoc = _hocVien.ThoiGianHoc;
-                hocVien.CaHocId = _hocVien.CaHocId;
-                hocVien.TenCaHocFull = _hocVien.TenCaHocFull;
-                hocVien.GiaoVien_ChinhId = _hocVien.GiaoVien_ChinhId;
-                hocVien.TenGiaoVien_Chinh = _hocVien.TenGiaoVien_Chinh;
-                hocVien.TienGiaoVien_Chinh = _hocVien.TienGiaoVien_Chinh;
-                hocVien.GiaoVien_TroGiangId = _hocVien.GiaoVien_TroGiangId;
-                hocVien.TenGiaoVien_TroGiang = _hocVien.TenGiaoVien_TroGiang;
-                hocVien.TienGiaoVien_TroGiang = _hocVien.TienGiaoVien_TroGiang;
-                hocVien.GhiChu = _hocVien.GhiChu;
-                hocVien.IsRemove = _hocVien.IsRemove;
+                var xepLichHoc = SelectSingle(_xeplichhoc.XepLichHocId);
+                xepLichHoc.ThoiGianHoc = _xeplichhoc.ThoiGianHoc;
+                xepLichHoc.CaHocId = _xeplichhoc.CaHocId;
+                xepLichHoc.TenCaHocFull = _xeplichhoc.TenCaHocFull;
+                xepLichHoc.GiaoVien_ChinhId = _xeplichhoc.GiaoVien_ChinhId;
+                xepLichHoc.TenGiaoVien_Chinh = _xeplichhoc.TenGiaoVien_Chinh;
+                xepLichHoc.TienGiaoVien_Chinh = _xeplichhoc.TienGiaoVien_Chinh;
+                xepLichHoc.GiaoVien_TroGiangId = _xeplichhoc.GiaoVien_TroGiangId;
+                xepLichHoc.TenGiaoVien_TroGiang = _xeplichhoc.TenGiaoVien_TroGiang;
+                xepLichHoc.TienGiaoVien_TroGiang = _xeplichhoc.TienGiaoVien_TroGiang;
+                xepLichHoc.GhiChu = _xeplichhoc.GhiChu;
+                xepLichHoc.IsRemove = _xeplichhoc.IsRemove;
 
-                hocVien.ModifiedDate = DateTime.Now;
-                hocVien.ModifiedBy = GlobalSettings.UserCode;
-                hocVien.ModifiedLog = GlobalSettings.SessionMyIP;
+                xepLichHoc.ModifiedDate = DateTime.Now;
+                xepLichHoc.ModifiedBy = GlobalSettings.UserCode;
+                xepLichHoc.ModifiedLog = GlobalSettings.SessionMyIP;
 
                 GlobalSettings.Database.SubmitChanges();
 
@@ -282,8 +280,8 @@ namespace FenraTec.BusinessLogic
             {
                 // A class with no entries deletes nothing and returns true; a failed query gives
                 // null, which makes DeleteAllOnSubmit throw, so false is returned.
-                var xeplichhoc = SelectTheoLopHoc(_lophocId);
-                GlobalSettings.Database.XEPLICHHOCs.DeleteAllOnSubmit(xeplichhoc);
+                var lstXepLichHoc = SelectTheoLopHoc(_lophocId);
+                GlobalSettings.Database.XEPLICHHOCs.DeleteAllOnSubmit(lstXepLichHoc);
                 GlobalSettings.Database.SubmitChanges();
 
                 return true;
